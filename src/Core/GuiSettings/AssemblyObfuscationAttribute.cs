@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using Core.GuiSettings;
+
+namespace Core.GuiSettings
+{
+    [AttributeUsage(AttributeTargets.Assembly)]
+    internal sealed class AssemblyObfuscationAttribute : Attribute
+    {
+        public bool IsAll { get; set; }
+
+        public bool IsNone { get; set; }
+
+        public bool IsStrongObfuscation { get; set; }
+
+        public bool IsEmbedded { get; set; }
+
+        public bool IsDependent { get; set; }
+
+        public bool IsWeakObfuscation { get; set; }
+
+        public bool StripAfterObfuscation { get; set; } = true;
+
+        public bool Exclude { get; set; } = true;
+
+        public bool ApplyToMembers { get; set; } = true;
+
+        public string Feature
+        {
+            get
+            {
+                if (IsAll)
+                {
+                    return "all";
+                }
+                else if (IsNone)
+                {
+                    return "None";
+                }
+                var v = new List<string>();
+                if (IsStrongObfuscation) v.Add("StrongObfuscation");
+                if (IsWeakObfuscation) v.Add("WeakObfuscation");
+                if (IsEmbedded) v.Add("Embedded");
+                if (IsDependent) v.Add("Dependent");
+                if (v.Count == 0)
+                {
+                    return "None";
+                }
+                return string.Join(", ", v);
+            }
+        }
+    }
+}

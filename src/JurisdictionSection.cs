@@ -1,0 +1,10 @@
+using System;
+
+namespace Core.GuiSettings.Model
+{
+    [Serializable]
+    public class JurisdictionSection : ISettingsSection
+    {
+        public long Id { get; set; }
+    }
+}
