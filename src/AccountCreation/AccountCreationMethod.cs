@@ -1,0 +1,8 @@
+namespace Core.GuiSettings.Model.AccountCreation
+{
+    public enum AccountCreationMethod
+    {
+        Url,
+        InApp
+    }
+}

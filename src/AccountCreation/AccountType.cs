@@ -1,0 +1,6 @@
+namespace Core.GuiSettings.Model.AccountCreation
+{
+    public enum AccountType
+    {
+    }
+}

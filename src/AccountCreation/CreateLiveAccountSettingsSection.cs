@@ -1,0 +1,9 @@
+using System;
+
+namespace Core.GuiSettings.Model.AccountCreation
+{
+    [Serializable]
+    public class CreateLiveAccountSettingsSection : ISettingsSection
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Core.GuiSettings.Model.AccountCreation
+{
+    public enum EnvironmentType
+    {
+        Demo,
+        Live
+    }
+}

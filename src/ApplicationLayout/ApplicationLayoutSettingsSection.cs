@@ -1,0 +1,9 @@
+using System;
+
+namespace Core.GuiSettings.Model.ApplicationLayout
+{
+    [Serializable]
+    public class ApplicationLayoutSettingsSection : ISettingsSection
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Core.GuiSettings.Model.CTID
+{
+    public enum FirstAccountCreationMethod
+    {
+    }
+}

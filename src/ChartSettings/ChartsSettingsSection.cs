@@ -1,0 +1,9 @@
+using System;
+
+namespace Core.GuiSettings.Model.ChartSettings
+{
+    [Serializable]
+    public class ChartsSettingsSection : ISettingsSection
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Core.GuiSettings.Model.ColorScheme
+{
+    public enum ColorScheme
+    {
+        Dark,
+        Light
+    }
+}

@@ -1,0 +1,7 @@
+namespace Core.GuiSettings.Model
+{
+    public interface IGuiSettings
+    {
+        GuiSettingsType Type { get; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Core.GuiSettings.Model
+{
+    public interface IGuiSettingsSectionsProvider
+    {
+        ISettingsSection GetSection(Type sectionType);
+    }
+}

@@ -1,0 +1,6 @@
+namespace Core.GuiSettings.Model
+{
+    public interface ISettingsSection
+    {
+    }
+}
