@@ -44,8 +44,8 @@ namespace Core.GuiSettings.Tests
             var funds = new FundsManagementSettingsSection();
             funds.DepositWireTransfer.OpenWebPageUrl = "https://example.org/deposit";
 
-            var readSection = (PopularMarketsPerCountrySettingsSection)_serializer.Deserialize(WriteAsOldAssembly(section));
-            var readFunds = (FundsManagementSettingsSection)_serializer.Deserialize(WriteAsOldAssembly(funds));
+            var readSection = (PopularMarketsPerCountrySettingsSection)_serializer.Deserialize(Write(section, new OldAssemblyBinder()));
+            var readFunds = (FundsManagementSettingsSection)_serializer.Deserialize(Write(funds, new OldAssemblyBinder()));
 
             Assert.Equal(new[] { "FR" }, readSection.Sets[0].CountriesAlpha2Codes);
             Assert.Equal(new[] { "EURUSD" }, readSection.Sets[0].OrderedSymbolNames);
@@ -68,11 +68,6 @@ namespace Core.GuiSettings.Tests
             var exception = Assert.Throws<SerializationException>(() => _serializer.Deserialize(bytes));
 
             Assert.Contains(message, exception.Message);
-        }
-
-        private static byte[] WriteAsOldAssembly(object data)
-        {
-            return Write(data, new OldAssemblyBinder());
         }
 
         private static byte[] Write(object data, SerializationBinder binder)
