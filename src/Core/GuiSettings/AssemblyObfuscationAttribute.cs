@@ -37,16 +37,16 @@ namespace Core.GuiSettings
                 {
                     return "None";
                 }
-                var v = new List<string>();
-                if (IsStrongObfuscation) v.Add("StrongObfuscation");
-                if (IsWeakObfuscation) v.Add("WeakObfuscation");
-                if (IsEmbedded) v.Add("Embedded");
-                if (IsDependent) v.Add("Dependent");
-                if (v.Count == 0)
+                var features = new List<string>();
+                if (IsStrongObfuscation) features.Add("StrongObfuscation");
+                if (IsWeakObfuscation) features.Add("WeakObfuscation");
+                if (IsEmbedded) features.Add("Embedded");
+                if (IsDependent) features.Add("Dependent");
+                if (features.Count == 0)
                 {
                     return "None";
                 }
-                return string.Join(", ", v);
+                return string.Join(", ", features);
             }
         }
     }
