@@ -1,5 +1,4 @@
 using System;
-using Core.GuiSettings.Model;
 
 namespace Core.GuiSettings.Model.MarketWatch
 {
